@@ -1,0 +1,4 @@
+public enum GameScene {
+	Menu,
+	Play
+}
