@@ -1,4 +1,4 @@
-// Does the Unity player's part: runs the scripts and sets what they read.
+// Does the Unity player's part.
 using UnityEngine;
 
 Screen.width = 480;

@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Static flags survive scene loads, so after the first touch later visits to this screen skip the
-/// ad and do nothing in Update.
+/// ad and load nextLevel at once.
 /// </summary>
 public class GameAdv : MonoBehaviour {
 	public static bool IsShowAdvFull = true;
@@ -15,6 +15,8 @@ public class GameAdv : MonoBehaviour {
 	void Start(){
 		if(IsShowAdvFull){
 			GoodAdsWP8.AdsAdmob.RequestInterstitial(false);
+		}else{
+			Application.LoadLevel(nextLevel);
 		}
 
 		SetText("Loading...");

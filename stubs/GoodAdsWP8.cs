@@ -1,5 +1,4 @@
-// Plain stand-in for the GoodAdsWP8 AdMob plug-in, which can't be had here: it reaches no ad network,
-// and a host sets when an ad has loaded.
+// Plain stand-in for the GoodAdsWP8 AdMob plug-in, which can't be had here: it reaches no ad network.
 namespace GoodAdsWP8 {
 	public static class AdsAdmob {
 		public static void RequestInterstitial(bool show){ UnityEngine.Debug.Log("RequestInterstitial " + show); }

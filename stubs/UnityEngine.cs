@@ -1,5 +1,4 @@
-// Plain stand-in for the Unity engine, which can't be had here: a host sets its static fields and runs
-// the scripts through SendMessage.
+// Plain stand-in for the Unity engine, which can't be had here.
 using System.Reflection;
 
 namespace UnityEngine {
@@ -14,7 +13,7 @@ namespace UnityEngine {
 	public class MonoBehaviour {
 		public Transform transform = new Transform();
 		public void SendMessage(string methodName){
-			GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+			GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 

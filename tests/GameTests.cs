@@ -18,6 +18,9 @@ public class GameTests {
 		Assert.Equal("TOUCH TO CONTINUE", adv.txtInfo.text);
 		adv.SendMessage("Update");
 		Assert.Equal("Level01", Application.loadedLevelName);
+		adv.nextLevel = "Level02";
+		adv.SendMessage("Start");
+		Assert.Equal("Level02", Application.loadedLevelName);
 
 		GameAdv.IsShowAdvFull = true;
 		adv.nextLevel = string.Empty;
