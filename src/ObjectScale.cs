@@ -6,11 +6,11 @@ public class ObjectScale : MonoBehaviour {
 	
 	void Start(){
 		// Uses the shorter side, e.g. 480x800 at 0.3 gives 144.
-		var mScale = Mathf.Min(Screen.width, Screen.height) * scaleRatio;
+		var scale = Mathf.Min(Screen.width, Screen.height) * scaleRatio;
 
-		transform.localScale *= mScale;
+		transform.localScale *= scale;
 		if(haveScalePostion){
-			transform.position *= mScale;
+			transform.position *= scale;
 		}
 	}
 
